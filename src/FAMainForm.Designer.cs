@@ -86,7 +86,7 @@ namespace DraraRio.Dwing.Demo.Forms
       fprog.ForeColor = Color.White;
       faControl1.ContentPanel.Add(fprog);
 
-      Bitmap imagearr = new Bitmap(Application.StartupPath + "\\test.gif");
+      Bitmap imagearr = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "test.gif"));
       FAPictureBox fpb = new FAPictureBox(imagearr);
       fpb.Bounds = new Rectangle(10, 330, 300, 90);
 
