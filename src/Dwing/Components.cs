@@ -3,7 +3,6 @@
 #region using
 
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DraraRio.Dwing.Border;
@@ -105,7 +104,6 @@ namespace DraraRio.Dwing.Components
 
   public class FADateBox : TextBox
   {
-    private const string Format = "dd.MM.yyyy HH:mm";
     private DateTime value;
 
     public FADateBox()
@@ -115,14 +113,12 @@ namespace DraraRio.Dwing.Components
 
     public DateTime Value
     {
-      get { return value; }
-      set { this.value = value; Text = value.ToString(Format); }
+      set { this.value = value; Text = value.ToString("dd.MM.yyyy HH:mm"); }
     }
 
-    protected override void OnValidating(CancelEventArgs e)
+    protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
     {
-      DateTime typed;
-      Value = DateTime.TryParseExact(Text, Format, null, 0, out typed) ? typed : value;
+      Value = DateTime.TryParseExact(Text, "dd.MM.yyyy HH:mm", null, 0, out DateTime typed) ? typed : value;
       base.OnValidating(e);
     }
   }
@@ -157,14 +153,14 @@ namespace DraraRio.Dwing.Components
 
     protected override void OnPaint(PaintEventArgs e)
     {
-      if (Style != FAStyle.RADIO)
-      {
+      if (Style == FAStyle.CHECK)
         base.OnPaint(e);
-        return;
+      else
+      {
+        e.Graphics.Clear(BackColor);
+        ControlPaint.DrawRadioButton(e.Graphics, 0, (Height - 13) / 2, 13, 13, Checked ? ButtonState.Checked : ButtonState.Normal);
+        TextRenderer.DrawText(e.Graphics, Text, Font, new Point(17, (Height - Font.Height) / 2), ForeColor);
       }
-      e.Graphics.Clear(BackColor);
-      ControlPaint.DrawRadioButton(e.Graphics, 0, (Height - 13) / 2, 13, 13, Checked ? ButtonState.Checked : ButtonState.Normal);
-      TextRenderer.DrawText(e.Graphics, Text, Font, new Point(17, (Height - Font.Height) / 2), ForeColor);
     }
   }
 

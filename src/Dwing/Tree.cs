@@ -3,6 +3,7 @@
 #region using
 
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 #endregion
@@ -55,10 +56,7 @@ namespace DraraRio.Dwing.Tree
 
     private static TreeNode Build(FADefaultTreeNode node)
     {
-      TreeNode treeNode = new TreeNode(node.UserData.ToString());
-      foreach (FADefaultTreeNode child in node.Children)
-        treeNode.Nodes.Add(Build(child));
-      return treeNode;
+      return new TreeNode(node.UserData.ToString(), node.Children.Select(Build).ToArray());
     }
   }
 }
