@@ -51,7 +51,7 @@ namespace DraraRio.Dwing.Tests
 
     private static bool WindowHoldsItsControls()
     {
-      return form.Text == "DraraRio Dwing Demo" && form.Icon != null && content.Count == 13;
+      return form.Text == "DraraRio Dwing Demo" && form.Icon.ToBitmap().GetPixel(0, 0).B == 180 && content.Count == 13;
     }
 
     private static bool SplitPanelHoldsLeftAndRight()
@@ -66,7 +66,7 @@ namespace DraraRio.Dwing.Tests
     private static bool ComboBoxOffersItsItems()
     {
       ComboBox box = (ComboBox) content[1];
-      return string.Join(",", box.Items.Cast<object>()) == "Ein,paar,Test,Items" && box.Text == "Ein";
+      return string.Concat(box.Items.Cast<object>()) == "EinpaarTestItems" && box.Text == "Ein";
     }
 
     private static bool DateBoxTakesOnlyDates()
