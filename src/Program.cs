@@ -9,10 +9,10 @@ using System.Windows.Forms;
 
 namespace DraraRio.Dwing.Demo.Forms
 {
-  static class Program
+  public static class Program
   {
     [STAThread]
-    static void Main()
+    private static void Main()
     {
       Application.Run(new FAMainForm());
     }

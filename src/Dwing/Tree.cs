@@ -42,7 +42,7 @@ namespace DraraRio.Dwing.Tree
       SINGLE
     }
 
-    public FASelectionMode SelectionMode { get; set; }
+    public FASelectionMode SelectionMode;
   }
 
   public class FATree : TreeView
