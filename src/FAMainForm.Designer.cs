@@ -86,8 +86,8 @@ namespace DraraRio.Dwing.Demo.Forms
       fprog.ForeColor = Color.White;
       faControl1.ContentPanel.Add(fprog);
 
-      Bitmap imagearr = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "test.gif"));
-      FAPictureBox fpb = new FAPictureBox(imagearr);
+      Bitmap image = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "test.gif"));
+      FAPictureBox fpb = new FAPictureBox(image);
       fpb.Bounds = new Rectangle(10, 330, 300, 90);
 
       FACaptionBorder border = new FACaptionBorder();
