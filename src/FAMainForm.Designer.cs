@@ -140,8 +140,7 @@ namespace DraraRio.Dwing.Demo.Forms
       FADefaultTreeModel tm = new FADefaultTreeModel(whole);
 
       FATree tree = new FATree(tm);
-      FADefaultTreeSelectionModel selo = (FADefaultTreeSelectionModel) tree.SelectionModel;
-      selo.SelectionMode = FADefaultTreeSelectionModel.FASelectionMode.SINGLE;
+      tree.SelectionModel.SelectionMode = FADefaultTreeSelectionModel.FASelectionMode.SINGLE;
 
       FAScrollPanel treein = new FAScrollPanel (tree);
       treein.Bounds = new Rectangle(330, 10, 300, 190);
