@@ -104,6 +104,7 @@ namespace DraraRio.Dwing.Components
 
   public class FADateBox : TextBox
   {
+    private const string DateFormat = "dd.MM.yyyy HH:mm";
     private DateTime value;
 
     public FADateBox()
@@ -113,12 +114,12 @@ namespace DraraRio.Dwing.Components
 
     public DateTime Value
     {
-      set { this.value = value; Text = value.ToString("dd.MM.yyyy HH:mm"); }
+      set { this.value = value; Text = value.ToString(DateFormat); }
     }
 
     protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
     {
-      Value = DateTime.TryParseExact(Text, "dd.MM.yyyy HH:mm", null, 0, out DateTime typed) ? typed : value;
+      Value = DateTime.TryParseExact(Text, DateFormat, null, 0, out DateTime typed) ? typed : value;
       base.OnValidating(e);
     }
   }
